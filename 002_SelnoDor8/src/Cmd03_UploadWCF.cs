@@ -185,7 +185,7 @@ namespace IxneLia
                     int mbLength = c_int((double)e.Length / (double)(1024L * 1024L));
                     var ur = (TimeSpan)(NewLateBinding.LateGet(mStopwatch, null, "Elapsed", new object[0], null, null, null) ?? default(TimeSpan));
                     string sMsg = "Versende Daten zum Webservice " + Constants.vbCrLf + FormatBytes((ulong)e.BytesRead) + " / " + FormatBytes((ulong)e.Length) + Constants.vbCrLf + "Verarbeitungsdauer: " + string.Format("{0:00}:{1:00}:{2:00}", System.Math.Floor(ur.TotalHours), ur.Minutes, ur.Seconds);
-                    ProBar2_set(sMsg, Wert: mbRead, Max: mbLength, AsyncMode: true);
+                    ProBar2_set(sMsg, mbRead, mbLength, true);
                 }
             }
 

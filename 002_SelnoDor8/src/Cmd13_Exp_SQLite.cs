@@ -1332,7 +1332,7 @@ namespace IxneLia
 
             try
             {
-                Tab_mobAndroidEinstArtikelTreeIDList list = new Tab_mobAndroidEinstArtikelTreeIDList();
+                Tab_mobAndroidEinstArtikelTreeIDList list = new Tab_mobAndroidEinstArtikelTreeIDList("");
 
                 if (list.Items.Count == 0)
                 {
@@ -1362,7 +1362,7 @@ namespace IxneLia
 
             try
             {
-                Tab_mobAndroidEinstArtikelTreeIDList list = new Tab_mobAndroidEinstArtikelTreeIDList();
+                Tab_mobAndroidEinstArtikelTreeIDList list = new Tab_mobAndroidEinstArtikelTreeIDList("");
 
                 if (list.Items.Count == 0)
                 {

@@ -486,7 +486,7 @@ namespace IxneLia
         #region "Helper: DB-Tools"
 
 
-        public static string SQL_getSelectStr(string sTable, string sFilter, string sOrderBy, string sFelder = "", int iLimit = 0, int iOffset = 0)
+        public static string SQL_getSelectStr(string sTable, string sFilter, string sOrderBy = "", string sFelder = "", int iLimit = 0, int iOffset = 0)
         {
             string sRetVal = "";
 

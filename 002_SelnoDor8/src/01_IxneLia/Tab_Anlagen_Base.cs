@@ -4,8 +4,6 @@ using System.Xml;   // for XML-Parser
 using System.Data;
 using System.Data.OleDb;
 using MySql.Data.MySqlClient;
-using Google.Apis.Calendar.v3;
-using Google.Apis.Calendar.v3.Data;
 using System.Xml.Schema;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;

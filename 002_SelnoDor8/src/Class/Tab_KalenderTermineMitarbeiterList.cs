@@ -1,4 +1,3 @@
-using DTA;
 using System.Data.OleDb;
 
 namespace IxneLia

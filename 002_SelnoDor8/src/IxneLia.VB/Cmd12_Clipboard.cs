@@ -56,11 +56,11 @@ namespace IxneLia
                 
                 modGlobals.cEinst.DebugModus = true;
                 var frmDlg = new DlgClipboard();
-                frmDlg.Show();
+                frmDlg.ShowDialog();
 
                 if (System.Windows.Forms.DialogResult.OK == frmDlg.DialogResult)
                 {
-
+                    result = ClipBoard_2Files();
                 }
             }
             catch (Exception ex)

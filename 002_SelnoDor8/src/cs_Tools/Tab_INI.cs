@@ -1,6 +1,5 @@
 using System;
 using System.Data.OleDb;
-using DTA;
 using MySql.Data.MySqlClient;
 
 namespace IxneLia

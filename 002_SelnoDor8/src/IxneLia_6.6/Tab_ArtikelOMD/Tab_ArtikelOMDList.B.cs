@@ -10,14 +10,7 @@ using static IxneLia.modDB;
 using static IxneLia.modGlobals;
 using static Microsoft.VisualBasic.CompilerServices.LikeOperator;
 using static IxneLia.modAf;
-using static IxneLia.moduleHC;
 using static IxneLia.modSonst;
-using static IxneLia.modSortieren;
-using static IxneLia.modMenu;
-using static IxneLia.modListeSpeichernLite;
-using static IxneLia.modJoisReihe;
-using static IxneLia.modSpeicherort;
-using static IxneLia.modTextblock;
 
 namespace IxneLia
 {

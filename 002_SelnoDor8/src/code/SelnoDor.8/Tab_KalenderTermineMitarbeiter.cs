@@ -1,5 +1,4 @@
 using System.Data.OleDb;
-using DTA;
 
 namespace IxneLia
 {

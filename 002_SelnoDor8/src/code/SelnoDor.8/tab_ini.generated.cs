@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DTA;
 using MySql.Data.MySqlClient;
 using System.Data.OleDb;
 using Microsoft.VisualBasic;

@@ -1,4 +1,3 @@
-using IxneLia._StartUp;
 using System;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,3 @@
-using IxneLia._StartUp;
 using System;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;

@@ -1,7 +1,7 @@
 using System;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using sevSoft.DTA.SEPA;
+using static sevSoft.DTA.SEPA;
 using DynaPDF;
 
 namespace IxneLia

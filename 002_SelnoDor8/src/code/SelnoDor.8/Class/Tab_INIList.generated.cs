@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DTA;
 using System.Data.OleDb;
 using System.Diagnostics;
 using MySql.Data.MySqlClient;

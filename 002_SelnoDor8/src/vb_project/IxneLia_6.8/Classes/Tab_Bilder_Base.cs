@@ -161,7 +161,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
     }
@@ -179,7 +179,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
       return !this.NoMatch;
@@ -199,7 +199,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
       return !this.NoMatch;
@@ -232,16 +232,16 @@ namespace IxneLia
                 OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
                 while (oleDbDataReader.Read())
                 {
-                  this.ID = modDB.Col_int((IDataReader) oleDbDataReader, "ID");
-                  this.BildGrp = modDB.Col_Str((IDataReader) oleDbDataReader, "BildGrp", 0);
-                  this.BildName = modDB.Col_Str((IDataReader) oleDbDataReader, "BildName", 0);
-                  this.BildNameUser = modDB.Col_Str((IDataReader) oleDbDataReader, "BildNameUser", 0);
-                  this.BildPfad = modDB.Col_Str((IDataReader) oleDbDataReader, "BildPfad", 0);
-                  this.BildType = modDB.Col_Str((IDataReader) oleDbDataReader, "BildType", 0);
-                  this.KzExtern = modDB.Col_bool((IDataReader) oleDbDataReader, "KzExtern");
-                  this.Beschreibung = modDB.Col_Str((IDataReader) oleDbDataReader, "Beschreibung", 0);
-                  this.Size = modDB.Col_dbl((IDataReader) oleDbDataReader, "Size");
-                  this.KzSync = modDB.Col_bool((IDataReader) oleDbDataReader, "KzSync");
+                  this.ID = modDB.Col_int(oleDbDataReader, "ID");
+                  this.BildGrp = modDB.Col_Str(oleDbDataReader, "BildGrp", 0);
+                  this.BildName = modDB.Col_Str(oleDbDataReader, "BildName", 0);
+                  this.BildNameUser = modDB.Col_Str(oleDbDataReader, "BildNameUser", 0);
+                  this.BildPfad = modDB.Col_Str(oleDbDataReader, "BildPfad", 0);
+                  this.BildType = modDB.Col_Str(oleDbDataReader, "BildType", 0);
+                  this.KzExtern = modDB.Col_bool(oleDbDataReader, "KzExtern");
+                  this.Beschreibung = modDB.Col_Str(oleDbDataReader, "Beschreibung", 0);
+                  this.Size = modDB.Col_dbl(oleDbDataReader, "Size");
+                  this.KzSync = modDB.Col_bool(oleDbDataReader, "KzSync");
                   this.NoMatch = false;
                   break;
                 }
@@ -251,7 +251,7 @@ namespace IxneLia
               {
                 ProjectData.SetProjectError(ex);
                 Exception e = ex;
-                int num = (int) modSonst.msgError(e);
+                modSonst.msgError(e);
                 ProjectData.ClearProjectError();
               }
             }
@@ -262,7 +262,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
       return !this.NoMatch;
@@ -295,16 +295,16 @@ namespace IxneLia
                 MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader();
                 while (mySqlDataReader.Read())
                 {
-                  this.ID = modDB.Col_int((IDataReader) mySqlDataReader, "ID");
-                  this.BildGrp = modDB.Col_Str((IDataReader) mySqlDataReader, "BildGrp", 0);
-                  this.BildName = modDB.Col_Str((IDataReader) mySqlDataReader, "BildName", 0);
-                  this.BildNameUser = modDB.Col_Str((IDataReader) mySqlDataReader, "BildNameUser", 0);
-                  this.BildPfad = modDB.Col_Str((IDataReader) mySqlDataReader, "BildPfad", 0);
-                  this.BildType = modDB.Col_Str((IDataReader) mySqlDataReader, "BildType", 0);
-                  this.KzExtern = modDB.Col_bool((IDataReader) mySqlDataReader, "KzExtern");
-                  this.Beschreibung = modDB.Col_Str((IDataReader) mySqlDataReader, "Beschreibung", 0);
-                  this.Size = modDB.Col_dbl((IDataReader) mySqlDataReader, "Size");
-                  this.KzSync = modDB.Col_bool((IDataReader) mySqlDataReader, "KzSync");
+                  this.ID = modDB.Col_int(mySqlDataReader, "ID");
+                  this.BildGrp = modDB.Col_Str(mySqlDataReader, "BildGrp", 0);
+                  this.BildName = modDB.Col_Str(mySqlDataReader, "BildName", 0);
+                  this.BildNameUser = modDB.Col_Str(mySqlDataReader, "BildNameUser", 0);
+                  this.BildPfad = modDB.Col_Str(mySqlDataReader, "BildPfad", 0);
+                  this.BildType = modDB.Col_Str(mySqlDataReader, "BildType", 0);
+                  this.KzExtern = modDB.Col_bool(mySqlDataReader, "KzExtern");
+                  this.Beschreibung = modDB.Col_Str(mySqlDataReader, "Beschreibung", 0);
+                  this.Size = modDB.Col_dbl(mySqlDataReader, "Size");
+                  this.KzSync = modDB.Col_bool(mySqlDataReader, "KzSync");
                   this.NoMatch = false;
                   break;
                 }
@@ -314,7 +314,7 @@ namespace IxneLia
               {
                 ProjectData.SetProjectError(ex);
                 Exception e = ex;
-                int num = (int) modSonst.msgError(e);
+                modSonst.msgError(e);
                 ProjectData.ClearProjectError();
               }
             }
@@ -325,7 +325,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
       return !this.NoMatch;
@@ -343,7 +343,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
       return flag;
@@ -385,7 +385,7 @@ namespace IxneLia
                 Exception e = ex;
                 if (oleDbConnection.State != ConnectionState.Closed)
                   oleDbConnection.Close();
-                int num = (int) modSonst.msgError(e);
+                modSonst.msgError(e);
                 ProjectData.ClearProjectError();
               }
             }
@@ -396,7 +396,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
       return flag;
@@ -438,7 +438,7 @@ namespace IxneLia
                 Exception e = ex;
                 if (mySqlConnection.State != ConnectionState.Closed)
                   mySqlConnection.Close();
-                int num = (int) modSonst.msgError(e);
+                modSonst.msgError(e);
                 ProjectData.ClearProjectError();
               }
             }
@@ -449,7 +449,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
       return flag;
@@ -467,7 +467,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
       return flag;
@@ -509,7 +509,7 @@ namespace IxneLia
                 Exception e = ex;
                 if (oleDbConnection.State != ConnectionState.Closed)
                   oleDbConnection.Close();
-                int num = (int) modSonst.msgError(e);
+                modSonst.msgError(e);
                 ProjectData.ClearProjectError();
               }
             }
@@ -520,7 +520,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
       return flag;
@@ -562,7 +562,7 @@ namespace IxneLia
                 Exception e = ex;
                 if (mySqlConnection.State != ConnectionState.Closed)
                   mySqlConnection.Close();
-                int num = (int) modSonst.msgError(e);
+                modSonst.msgError(e);
                 ProjectData.ClearProjectError();
               }
             }
@@ -573,7 +573,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
       return flag;
@@ -591,7 +591,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
       return flag;
@@ -624,7 +624,7 @@ namespace IxneLia
                 Exception e = ex;
                 if (oleDbConnection.State != ConnectionState.Closed)
                   oleDbConnection.Close();
-                int num = (int) modSonst.msgError(e);
+                modSonst.msgError(e);
                 ProjectData.ClearProjectError();
               }
             }
@@ -635,7 +635,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
       return flag;
@@ -668,7 +668,7 @@ namespace IxneLia
                 Exception e = ex;
                 if (mySqlConnection.State != ConnectionState.Closed)
                   mySqlConnection.Close();
-                int num = (int) modSonst.msgError(e);
+                modSonst.msgError(e);
                 ProjectData.ClearProjectError();
               }
             }
@@ -679,7 +679,7 @@ namespace IxneLia
       {
         ProjectData.SetProjectError(ex);
         Exception e = ex;
-        int num = (int) modSonst.msgError(e);
+        modSonst.msgError(e);
         ProjectData.ClearProjectError();
       }
       return flag;

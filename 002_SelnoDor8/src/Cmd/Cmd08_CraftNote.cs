@@ -1,0 +1,6 @@
+namespace IxneLia
+{
+    public class Cmd08_CraftNote
+    {
+    }
+}

@@ -154,7 +154,7 @@ namespace IxneLia
                     FileArgs = Strings.Split(sRequest, "|", -1, CompareMethod.Text);
                 }
 
-                PathTemp = FileArgs[0] + "Temp\\";
+                PathTemp = FileArgs[0] + "Temp" + System.IO.Path.DirectorySeparatorChar;
                 PathHandwerk = FileArgs[1];
                 sGruppe = FileArgs[2];
                 sAction = FileArgs[3];

@@ -82,14 +82,14 @@ internal sealed class modSonst
 	{
 		try
 		{
-			string text = modAf.ApplicationPath() + "\\Error.txt";
+			string text = modAf.ApplicationPath() + Path.DirectorySeparatorChar + "Error.txt";
 			if (Operators.CompareString(text, "", TextCompare: true) != 0)
 			{
 				FileInfo fileInfo = new FileInfo(text);
 				FileInfo fileInfo2 = fileInfo;
  if ((fileInfo2 != null && fileInfo2.Exists) && fileInfo.Length > 2097152L)
  {
-					string destFileName = fileInfo.DirectoryName + "\\" + Strings.Format(DateAndTime.Now, "yyyy-MM-dd") + "_" + fileInfo.Name;
+					string destFileName = fileInfo.DirectoryName + Path.DirectorySeparatorChar + Strings.Format(DateAndTime.Now, "yyyy-MM-dd") + "_" + fileInfo.Name;
 					fileInfo.MoveTo(destFileName);
 				}
 				FileStream fileStream = new FileStream(text, FileMode.OpenOrCreate, FileAccess.Write);

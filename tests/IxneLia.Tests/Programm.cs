@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using MySql.Data.MySqlClient;
 
 namespace IxneLia.Tests
@@ -62,6 +64,18 @@ namespace IxneLia.Tests
                 }
             }
             return File.Exists(response) ? File.ReadAllText(response).Split('|') : null;
+        }
+
+        /// <summary> Verschlüsselt wie ein Aufrufer, dessen Passwort modAf.str_Entschluesseln entschlüsselt </summary>
+        public static string Verschluesseln(string text, string key)
+        {
+            byte[] hash = SHA1.Create().ComputeHash(Encoding.Unicode.GetBytes(key));
+            Array.Resize(ref hash, 24);
+            byte[] iv = SHA1.Create().ComputeHash(new byte[0]);
+            Array.Resize(ref iv, 8);
+            using var des = TripleDES.Create();
+            byte[] data = Encoding.Unicode.GetBytes(text);
+            return Convert.ToBase64String(des.CreateEncryptor(hash, iv).TransformFinalBlock(data, 0, data.Length));
         }
 
         public static void Sql(string sql)

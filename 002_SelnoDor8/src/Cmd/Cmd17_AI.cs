@@ -33,13 +33,18 @@ namespace IxneLia
                 var credential = new ApiKeyCredential(sAPIKey);
                 OpenAIClientOptions opt = new OpenAIClientOptions();
                 opt.NetworkTimeout = TimeSpan.FromSeconds(iTimeoutSec);
+                if (modAf.c_len(sEndpoint) != 0)
+                    opt.Endpoint = new Uri(sEndpoint);
 
 
                 OpenAI.Chat.ChatClient chatClient;
 
                 chatClient = new OpenAI.Chat.ChatClient(sModel, credential, opt);
 
-                var response = chatClient.CompleteChat(sUserPrompt);
+                var chatOptions = new ChatCompletionOptions();
+                if (iMaxToken > 0)
+                    chatOptions.MaxOutputTokenCount = iMaxToken;
+                var response = chatClient.CompleteChat(new ChatMessage[] { new UserChatMessage(sUserPrompt) }, chatOptions);
 
                 result.isOK = true;
                 var text = response.Value.Content[0].Text;

@@ -31,8 +31,9 @@ namespace IxneLia
             try
             {
                 var dmai = new Cmd18_DistancematrixAI();
-                dmai.getDistance(url,apiKey, start, ziel).Wait();
+                dmai.getDistance(url,apiKey, start, ziel).GetAwaiter().GetResult();
 
+                resultData.isOK = true;
                 resultData.par1 = dmai.mDistance;
                 resultData.par2 = dmai.mDuration;
 
@@ -70,6 +71,7 @@ namespace IxneLia
             catch (Exception ex)
             {
                 Console.WriteLine($"Fehler: {ex.Message}");
+                throw;
             }
         }
 

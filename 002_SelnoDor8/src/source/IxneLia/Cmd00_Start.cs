@@ -125,6 +125,12 @@ namespace IxneLia
 							_me.Start17_OpenAI();
 							break;
 						}
+
+					case var case17 when Operators.CompareString(case17, "DistancematrixAI", true) == 0:
+						{
+							_me.Start18_DistancematrixAI();
+							break;
+						}
 				}
 			}
 			catch (Exception ex)
@@ -1012,6 +1018,46 @@ namespace IxneLia
 							int pTimeout = modAf.c_int(modGlobals.cEinst.FileArgs[9]);
 							int pMaxTokens = modAf.c_int(modGlobals.cEinst.FileArgs[16]);
 							res = Cmd17_OpenAI.ChatAsync(pApiKey, pProxyIp, pModel, pMessages, pMessages2, pMaxTokens, pTimeout);
+							res.write();
+							break;
+						}
+				}
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Exception exc = ex;
+				modSonst.msgError(exc);
+				ProjectData.ClearProjectError();
+			}
+
+			return rc;
+		}
+
+		private bool Start18_DistancematrixAI()
+		{
+			bool rc = false;
+
+			try
+			{
+				ixneLiaResult res = new ixneLiaResult();
+
+				switch (modGlobals.cEinst.sAction)
+				{
+					case var @case when Operators.CompareString(@case, "DistancematrixAI_GetDistance", true) == 0:
+						{
+							string pUrl = modGlobals.cEinst.FileArgs[4];
+							string pApiKey = modGlobals.cEinst.FileArgs[5];
+							string pStart = modGlobals.cEinst.FileArgs[6];
+							string pZiel = modGlobals.cEinst.FileArgs[7];
+							res = Cmd18_DistancematrixAI.Get_Distance(pUrl, pApiKey, pStart, pZiel);
+							res.write();
+							break;
+						}
+
+					default:
+						{
+							res.ErrorMsg = modGlobals.cEinst.sAction + " nicht unterstützt!";
 							res.write();
 							break;
 						}

@@ -32,6 +32,7 @@ namespace IxneLia
                 else _compressionLevel = CompressionLevel.Optimal;
 
                 ZipFile.CreateFromDirectory(sFolder, zipFile, _compressionLevel, true);
+                result.isOK = true;
             }
             catch (Exception ex)
             {
@@ -68,7 +69,7 @@ namespace IxneLia
                             i += 1;
                             modGlobals.ProBar2_set("Komprimiere " + _file, i, iFiles + 1, false);
 
-                            archive.CreateEntryFromFile(_file, Path.Combine(sZipFolder, Path.GetFileName(_file)), _compressionLevel);
+                            archive.CreateEntryFromFile(_file, Path.Combine(sZipFolder, Path.GetFileName(_file)).Replace('\\', '/'), _compressionLevel);
                         }
                     }
                 }
@@ -81,7 +82,7 @@ namespace IxneLia
                         {
                             i += 1;
                             modGlobals.ProBar2_set("Komprimiere " + _file, i, iFiles + 1, false);
-                            archive.CreateEntryFromFile(_file, Path.Combine(sZipFolder, Path.GetFileName(_file)), _compressionLevel);
+                            archive.CreateEntryFromFile(_file, Path.Combine(sZipFolder, Path.GetFileName(_file)).Replace('\\', '/'), _compressionLevel);
                         }
                     }
                 }
@@ -127,7 +128,7 @@ namespace IxneLia
                             i += 1;
                             modGlobals.ProBar2_set("Komprimiere " + _file, i, iFiles + 1, false);
 
-                            archive.CreateEntryFromFile(_file, Path.Combine(sZipFolder, Path.GetFileName(_file)), _compressionLevel);
+                            archive.CreateEntryFromFile(_file, Path.Combine(sZipFolder, Path.GetFileName(_file)).Replace('\\', '/'), _compressionLevel);
                         }
                     }
                 }
@@ -143,7 +144,7 @@ namespace IxneLia
                         {
                             i += 1;
                             modGlobals.ProBar2_set("Komprimiere " + _file, i, iFiles + 1, false);
-                            archive.CreateEntryFromFile(_file, Path.Combine(sZipFolder, Path.GetFileName(_file)), _compressionLevel);
+                            archive.CreateEntryFromFile(_file, Path.Combine(sZipFolder, Path.GetFileName(_file)).Replace('\\', '/'), _compressionLevel);
                         }
                     }
                 }
@@ -180,14 +181,15 @@ namespace IxneLia
                 {
                     foreach (ZipArchiveEntry entry in archive.Entries)
                     {
-                        string dstFile = Path.GetFullPath(Path.Combine(baseDir, entry.FullName));
+                        string dstFile = Path.GetFullPath(Path.Combine(baseDir, entry.FullName.Replace('\\', '/')));
                         if (!dstFile.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase))
                             throw new IOException("Eintrag liegt außerhalb des Zielordners: " + entry.FullName);
                         Directory.CreateDirectory(Path.GetDirectoryName(dstFile));
 
-                        entry.ExtractToFile(dstFile, true);
+                        if (Path.GetFileName(dstFile) != "") entry.ExtractToFile(dstFile, true);
                     }
                 }
+                result.isOK = true;
             }
             catch (Exception ex)
             {

@@ -58,6 +58,7 @@ namespace IxneLia
                                 catch (Exception ex) { }
                             }
                             client.DownloadFile(sUrl, sZielFile);
+                            result.isOK = true;
                         }
                     }
                     else

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Security.Cryptography;
-using System.Text;
 using Xunit;
 
 namespace IxneLia.Tests
@@ -11,22 +9,9 @@ namespace IxneLia.Tests
     {
         private const string Www = "/tmp/ixnelia-www/geschuetzt/";
 
-        private static string Verschluesseln(string text, string schluessel)
-        {
-            static byte[] Hash(string s, int laenge)
-            {
-                byte[] h = SHA1.Create().ComputeHash(Encoding.Unicode.GetBytes(s));
-                Array.Resize(ref h, laenge);
-                return h;
-            }
-            using var des = TripleDES.Create();
-            byte[] daten = Encoding.Unicode.GetBytes(text);
-            return Convert.ToBase64String(des.CreateEncryptor(Hash(schluessel, 24), Hash("", 8)).TransformFinalBlock(daten, 0, daten.Length));
-        }
-
         private static string[] Laden(string name, string ordner)
             => Programm.Start(ordner, "WebClient", "WebClient_DownloadFile", "http://127.0.0.1:8080/geschuetzt/" + name,
-                ordner + "ziel/" + name, "ixnelia", Verschluesseln("geheim", "YOUR_ENCRYPTION_KEY"), "false");
+                ordner + "ziel/" + name, "ixnelia", Programm.Verschluesseln("geheim", "YOUR_ENCRYPTION_KEY"), "false");
 
         [Fact]
         public void DownloadFile_laedtMitBenutzerUndKennwort()

@@ -6,3 +6,43 @@ GRANT ALL PRIVILEGES ON hw2000.* TO 'ixnelia'@'localhost';
 GRANT ALL PRIVILEGES ON hw2000.* TO 'ixnelia'@'127.0.0.1';
 FLUSH PRIVILEGES;
 USE hw2000;
+
+-- ADRESSEN: Mitarb, KalenderTermine, KalenderTermineSerie, KalenderTermineSerieExceptions, KalenderTermineMitarbeiter (GoogleCal)
+CREATE TABLE IF NOT EXISTS Mitarb (
+  `Nr` INT NOT NULL PRIMARY KEY,
+  `Grp` VARCHAR(50) DEFAULT '', `Matchcode` VARCHAR(30) DEFAULT '', `Name1` VARCHAR(40) DEFAULT '',
+  `Straße` VARCHAR(40) DEFAULT '', `S-PLZ` VARCHAR(10) DEFAULT '', `S-Ort` VARCHAR(40) DEFAULT '',
+  `Tel1` VARCHAR(50) DEFAULT '', `Tel2` VARCHAR(50) DEFAULT '', `Tel3` VARCHAR(50) DEFAULT '', `Tel4` VARCHAR(50) DEFAULT '',
+  `Austrittsdatum` DATETIME NULL, `Eintrittsdatum` DATETIME NULL,
+  `GoogleCalEmail` VARCHAR(100) DEFAULT '', `GoogleCalPasswd` VARCHAR(50) DEFAULT '',
+  `GoogleCalReToken` VARCHAR(250) DEFAULT '', `GoogleCalToken` VARCHAR(250) DEFAULT '',
+  `GoogleCalTokenEndTime` DATETIME NULL, `GoogleCalLastSyncTime` DATETIME NULL,
+  `GoogleCalVersion` INT DEFAULT 0, `GoogleCalNextSyncToken` TEXT
+);
+CREATE TABLE IF NOT EXISTS KalenderTermine (
+  `ID` INT NOT NULL AUTO_INCREMENT PRIMARY KEY, `ParentID` INT DEFAULT 0, `GUID` VARCHAR(36) DEFAULT '',
+  `MitarbeiterNr` INT DEFAULT 0, `VonDatum` DATETIME NULL, `VonZeit` DATETIME NULL, `BisDatum` DATETIME NULL, `BisZeit` DATETIME NULL,
+  `Suchbegriff` VARCHAR(50) DEFAULT '', `Beschreibung` TEXT, `MeldeDatumZeit` DATETIME NULL, `ProjektID` INT DEFAULT 0,
+  `Belegart` VARCHAR(15) DEFAULT '', `BelegNr` INT DEFAULT 0, `KzErledigt` TINYINT(1) DEFAULT 0, `KzAufgabe` TINYINT(1) DEFAULT 0,
+  `MeldeDatum` DATETIME NULL, `MeldeZeit` DATETIME NULL, `AdressNr` INT DEFAULT 0, `Adressart` VARCHAR(10) DEFAULT '',
+  `MitarbeiterNrErsteller` INT DEFAULT 0, `Balkenfarbe` INT DEFAULT 0, `OLEntryID` VARCHAR(250) DEFAULT '', `LastUpdated` DATETIME NULL,
+  `GoogleUID` VARCHAR(250) DEFAULT '', `GoogleSyncTime` DATETIME NULL, `GoogleSyncMaster` VARCHAR(6) DEFAULT '', `GoogleEditUrl` TEXT,
+  `IsRecurring` TINYINT(1) DEFAULT 0, `TransferStatus` INT DEFAULT 0, `KzOutlookNotSync` TINYINT(1) DEFAULT 0,
+  `ParentRecurringGUID` VARCHAR(36) DEFAULT '', `LastUpdatedUser` VARCHAR(50) DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS KalenderTermineSerie (
+  `KalID` INT NOT NULL PRIMARY KEY, `RecurrenceType` INT DEFAULT 0, `StartTime` DATETIME NULL, `EndTime` DATETIME NULL,
+  `Duration` INT DEFAULT 0, `DayOfMonth` INT DEFAULT 0, `DayOfWeekMask` INT DEFAULT 0, `ExceptionsCount` INT DEFAULT 0,
+  `Instance` INT DEFAULT 0, `Interval` INT DEFAULT 0, `MonthOfYear` INT DEFAULT 0, `NoEndDate` TINYINT(1) DEFAULT 0,
+  `Occurrences` INT DEFAULT 0, `PatternEndDate` DATETIME NULL, `PatternStartDate` DATETIME NULL, `SerienText` TEXT,
+  `EndOnOccurences` TINYINT(1) DEFAULT 0, `EndOnDate` TINYINT(1) DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS KalenderTermineSerieExceptions (
+  `ExID` INT NOT NULL AUTO_INCREMENT PRIMARY KEY, `KalGUID` VARCHAR(36) DEFAULT '', `StartTime` DATETIME NULL, `EndTime` DATETIME NULL,
+  `StartDate` DATETIME NULL, `EndDate` DATETIME NULL, `LastUpdated` DATETIME NULL, `Deleted` INT DEFAULT 0,
+  `GoogleInstanceID` VARCHAR(100) DEFAULT '', `OldStartDateTime` DATETIME NULL, `OldEndDateTime` DATETIME NULL,
+  `EntryID` VARCHAR(255) DEFAULT '', `GUID` VARCHAR(255) DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS KalenderTermineMitarbeiter (
+  `KalID` INT NOT NULL, `MitarbeiterNr` INT NOT NULL, PRIMARY KEY (`KalID`, `MitarbeiterNr`)
+);

@@ -88,7 +88,7 @@ class Handler(BaseHTTPRequestHandler):
     def token(self):
         f = dict(urllib.parse.parse_qsl(self.body()))
         client_id = f.get("client_id", "")
-        if clients.get(client_id) != f.get("client_secret") or client_id not in clients:
+        if client_id not in clients or clients[client_id] != f.get("client_secret"):
             return self.answer(401, {"error": "invalid_client", "error_description": "The OAuth client was not found."})
         with lock:
             if f.get("grant_type") == "authorization_code":
@@ -160,18 +160,16 @@ class Handler(BaseHTTPRequestHandler):
             ev = {"kind": "calendar#event", "id": eid, "status": "confirmed", "created": stamp, "iCalUID": eid + "@google.com",
                   "sequence": 0, "htmlLink": "http://" + self.headers.get("Host", "") + "/" + base + "/" + eid}
             cal["events"][eid] = ev
-            status = 200
         else:
             if replace:
                 for key in [k for k in ev if k in ("summary", "description", "location")]:
                     del ev[key]
             ev["sequence"] += 1
-            status = 200
         for key in ("summary", "description", "location", "start", "end", "recurrence", "extendedProperties"):
             if key in data:
                 ev[key] = data[key]
         ev.update(updated=stamp, etag='"%d"' % cal["seq"], _seq=cal["seq"])
-        self.answer(status, {k: v for k, v in ev.items() if not k.startswith("_")})
+        self.answer(200, {k: v for k, v in ev.items() if not k.startswith("_")})
 
     def list_events(self, cal, q, base):
         sync = q.get("syncToken")

@@ -22,17 +22,6 @@ namespace IxneLia
         private string sScope = "";
         private bool bOhneKundenNr = false;
 
-        public Cmd07_OMD()
-        {
-            try
-            {
-            }
-            catch (Exception ex)
-            {
-                var tmpEx = ex;
-            }
-        }
-
         public static ixneLiaResult OMD_GetByArtikelNr(string sArtNr, string sKey, string pCacheDir, string pResFile, bool bDL_Pics, bool bDL_Docs)
         {
             var result = new ixneLiaResult();

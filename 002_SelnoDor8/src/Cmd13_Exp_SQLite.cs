@@ -183,6 +183,7 @@ namespace IxneLia
                     // Zip erzeugen und Upload-Wcs
                     modGlobals.ProBar1_set("Zippen und Upload ... ", 4, iProBar);
                     this.ZipAndUpload(mFileDBName);
+                    result.isOK = true;
                 }
 
                 modGlobals.ProBar1_set("Kunden export ... abgeschlossen", 0, 0);
@@ -961,7 +962,7 @@ namespace IxneLia
                     modGlobals.ProBar1_set("Thumbnails vorbereiten ... ", 0, 0);
                     mZipFileThumbnails = modGlobals.cEinst.PathTemp + @"thumbnails.zip";
                     modAf.File_Delete(mZipFileThumbnails);
-                    mPathThumbnails = modGlobals.cEinst.PathTemp + @"thumbnails\";
+                    mPathThumbnails = modGlobals.cEinst.PathTemp + @"thumbnails" + System.IO.Path.DirectorySeparatorChar;
                     if (modAf.Path_isExist(mPathThumbnails)) modAf.Path_AllFilesDelete(mPathThumbnails);
                     else { modAf.Path_Create(mPathThumbnails); };
                 }
@@ -1022,6 +1023,7 @@ namespace IxneLia
                     // Zip erzeugen und Upload-Wcs
                     modGlobals.ProBar1_set("Zippen und Upload ... ", 4, iProBar);
                     this.ZipAndUpload(mFileDBName);
+                    result.isOK = true;
                 }
 
                 modGlobals.ProBar1_set("Artikel export ... abgeschlossen", 0, 0);

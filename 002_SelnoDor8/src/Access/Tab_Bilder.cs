@@ -73,7 +73,7 @@ public class Tab_Bilder : Tab_Bilder_Base
             string result = "";
             try
             {
-                result = modGlobals.dbMaterial.PathMDB + "Bilder\\";
+                result = modGlobals.dbMaterial.PathMDB + "Bilder" + System.IO.Path.DirectorySeparatorChar;
             }
             catch (Exception ex)
             {
@@ -119,7 +119,7 @@ public class Tab_Bilder : Tab_Bilder_Base
             string result = "";
             try
             {
-                result = ImagePath + modAf.File_GetPath(BildPfad) + modAf.File_GetName(BildPfad) + "_th." + modAf.File_GetExt(BildPfad);
+                result = ImagePath + modAf.File_GetPath(BildPfad).Replace('\\', System.IO.Path.DirectorySeparatorChar) + modAf.File_GetName(BildPfad) + "_th." + modAf.File_GetExt(BildPfad);
             }
             catch (Exception ex)
             {

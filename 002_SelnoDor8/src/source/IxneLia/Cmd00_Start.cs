@@ -811,6 +811,7 @@ namespace IxneLia
 						{
 							string pSQLiteFilename = modGlobals.cEinst.FileArgs[4];
 							res = Cmd13_Exp_SQLite.Exp_SQLite_Adressen(pSQLiteFilename);
+							res.write();
 							break;
 						}
 
@@ -819,6 +820,7 @@ namespace IxneLia
 							string pSQLiteFilename = modGlobals.cEinst.FileArgs[4];
 							bool pMitBild = modAf.c_bool(modGlobals.cEinst.FileArgs[5]);
 							res = Cmd13_Exp_SQLite.Exp_SQLite_Material(pSQLiteFilename, pMitBild);
+							res.write();
 							break;
 						}
 

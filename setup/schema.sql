@@ -148,3 +148,73 @@ INSERT IGNORE INTO LF_OMDGrp (LFGrp, ClientID, ClientSecret, OMD_UrlToken, OMD_U
 INSERT IGNORE INTO LF (Nr, Kennzeichen, Name1, KundenNr, OMD_Support, OMD_LFGrp) VALUES (9701, 'OMD1', 'Haustechnik Nord', '12345', 1, 'OMDTEST');
 INSERT IGNORE INTO LF (Nr, Kennzeichen, Name1, KundenNr, OMD_Support, OMD_UrlToken, OMD_Url, OMD_Client_ID, OMD_Client_Secret, OMD_Benutzer, OMD_Passwort, OMD_Grant_type)
   VALUES (9702, 'OMD2', 'Armaturen Sued', '', 1, 'http://127.0.0.1:8732/omd/token', 'http://127.0.0.1:8732/omd/v1', 'ixnelia-omd-pw', 'pw-geheim', 'hw12345', 'dVQSACQpFsv3tUJ5gEiooPCB70xyay/a', 'password');
+
+-- ADRESSEN, MATERIAL, PROJEKT, DATEN: Kdn, KdnObj, Anlagen, AnlagenMesswerte, AnlagenTypen, Artikel, ArtikelTree, ArtikelTreeArtikel, Bilder, mobAndroidEinstArtikelTreeID, Stdrdwerte (Exp_SQLite)
+CREATE TABLE IF NOT EXISTS Kdn (
+  Nr INT NOT NULL PRIMARY KEY, Matchcode VARCHAR(30), Anrede VARCHAR(40), Name1 VARCHAR(40), Name2 VARCHAR(40),
+  Name3 VARCHAR(40), `Straße` VARCHAR(40), `S-PLZ` VARCHAR(10), `S-Ort` VARCHAR(40), Ansprechpartner VARCHAR(40),
+  Tel1 VARCHAR(50), Tel2 VARCHAR(50), Tel3 VARCHAR(50), Tel4 VARCHAR(50), Bemerkungen TEXT, Hinweis TEXT
+);
+CREATE TABLE IF NOT EXISTS KdnObj (
+  ObjID INT AUTO_INCREMENT PRIMARY KEY, KundenNr INT, Objekt VARCHAR(50), ObjMatchcode VARCHAR(30), ObjAnrede VARCHAR(40),
+  ObjAnsprechpartner VARCHAR(40), ObjName1 VARCHAR(40), ObjName2 VARCHAR(40), ObjName3 VARCHAR(40),
+  `ObjStraße` VARCHAR(40), `ObjS-PLZ` VARCHAR(10), `ObjS-Ort` VARCHAR(40), ObjTel1 VARCHAR(50), ObjTel2 VARCHAR(50),
+  ObjTel3 VARCHAR(50), ObjTel4 VARCHAR(50), ObjBemerkungen TEXT, ObjHinweis TEXT, ObjLaengengrad VARCHAR(32),
+  ObjBreitengrad VARCHAR(32)
+);
+CREATE TABLE IF NOT EXISTS Anlagen (
+  AnlID INT AUTO_INCREMENT PRIMARY KEY, ObjID INT, GUID VARCHAR(36), AnlTypeID INT, Hinweis TEXT,
+  LetzteWartung DATETIME NULL, Spezielles TEXT,
+  Anl01 TEXT, Anl02 TEXT, Anl03 TEXT, Anl04 TEXT, Anl05 TEXT, Anl06 TEXT, Anl07 TEXT, Anl08 TEXT, Anl09 TEXT, Anl10 TEXT,
+  Anl11 TEXT, Anl12 TEXT, Anl13 TEXT, Anl14 TEXT, Anl15 TEXT, Anl16 TEXT, Anl17 TEXT, Anl18 TEXT, Anl19 TEXT, Anl20 TEXT,
+  Anl21 TEXT, Anl22 TEXT, Anl23 TEXT, Anl24 TEXT, Anl25 TEXT, Anl26 TEXT, Anl27 TEXT, Anl28 TEXT, Anl29 TEXT, Anl30 TEXT,
+  Anl31 TEXT, Anl32 TEXT, Anl33 TEXT, Anl34 TEXT, Anl35 TEXT, Anl36 TEXT, Anl37 TEXT, Anl38 TEXT, Anl39 TEXT, Anl40 TEXT,
+  Anl41 TEXT, Anl42 TEXT, Anl43 TEXT, Anl44 TEXT, Anl45 TEXT, Anl46 TEXT, Anl47 TEXT, Anl48 TEXT, Anl49 TEXT, Anl50 TEXT,
+  Anl51 TEXT, Anl52 TEXT, Anl53 TEXT, Anl54 TEXT, Anl55 TEXT, Anl56 TEXT, Anl57 TEXT, Anl58 TEXT, Anl59 TEXT, Anl60 TEXT
+);
+CREATE TABLE IF NOT EXISTS AnlagenMesswerte (
+  MessID INT AUTO_INCREMENT PRIMARY KEY, AnlID INT, GUID VARCHAR(36), Datum DATETIME NULL, MitarbeiterNr INT,
+  KurzBemerkung VARCHAR(40), Bemerkung TEXT,
+  Messw01 TEXT, Messw02 TEXT, Messw03 TEXT, Messw04 TEXT, Messw05 TEXT, Messw06 TEXT, Messw07 TEXT, Messw08 TEXT, Messw09 TEXT, Messw10 TEXT,
+  Messw11 TEXT, Messw12 TEXT, Messw13 TEXT, Messw14 TEXT, Messw15 TEXT, Messw16 TEXT, Messw17 TEXT, Messw18 TEXT, Messw19 TEXT, Messw20 TEXT,
+  Messw21 TEXT, Messw22 TEXT, Messw23 TEXT, Messw24 TEXT, Messw25 TEXT, Messw26 TEXT, Messw27 TEXT, Messw28 TEXT, Messw29 TEXT, Messw30 TEXT,
+  Messw31 TEXT, Messw32 TEXT, Messw33 TEXT, Messw34 TEXT, Messw35 TEXT, Messw36 TEXT, Messw37 TEXT, Messw38 TEXT, Messw39 TEXT, Messw40 TEXT,
+  Messw41 TEXT, Messw42 TEXT, Messw43 TEXT, Messw44 TEXT, Messw45 TEXT, Messw46 TEXT, Messw47 TEXT, Messw48 TEXT, Messw49 TEXT, Messw50 TEXT,
+  Messw51 TEXT, Messw52 TEXT, Messw53 TEXT, Messw54 TEXT, Messw55 TEXT, Messw56 TEXT, Messw57 TEXT, Messw58 TEXT, Messw59 TEXT, Messw60 TEXT
+);
+CREATE TABLE IF NOT EXISTS AnlagenTypen (
+  AnlTypeID INT AUTO_INCREMENT PRIMARY KEY, AnlTypeBez VARCHAR(50),
+  AnlFld01 TEXT, AnlFld02 TEXT, AnlFld03 TEXT, AnlFld04 TEXT, AnlFld05 TEXT, AnlFld06 TEXT, AnlFld07 TEXT, AnlFld08 TEXT, AnlFld09 TEXT, AnlFld10 TEXT,
+  AnlFld11 TEXT, AnlFld12 TEXT, AnlFld13 TEXT, AnlFld14 TEXT, AnlFld15 TEXT, AnlFld16 TEXT, AnlFld17 TEXT, AnlFld18 TEXT, AnlFld19 TEXT, AnlFld20 TEXT,
+  AnlFld21 TEXT, AnlFld22 TEXT, AnlFld23 TEXT, AnlFld24 TEXT, AnlFld25 TEXT, AnlFld26 TEXT, AnlFld27 TEXT, AnlFld28 TEXT, AnlFld29 TEXT, AnlFld30 TEXT,
+  AnlFld31 TEXT, AnlFld32 TEXT, AnlFld33 TEXT, AnlFld34 TEXT, AnlFld35 TEXT, AnlFld36 TEXT, AnlFld37 TEXT, AnlFld38 TEXT, AnlFld39 TEXT, AnlFld40 TEXT,
+  AnlFld41 TEXT, AnlFld42 TEXT, AnlFld43 TEXT, AnlFld44 TEXT, AnlFld45 TEXT, AnlFld46 TEXT, AnlFld47 TEXT, AnlFld48 TEXT, AnlFld49 TEXT, AnlFld50 TEXT,
+  AnlFld51 TEXT, AnlFld52 TEXT, AnlFld53 TEXT, AnlFld54 TEXT, AnlFld55 TEXT, AnlFld56 TEXT, AnlFld57 TEXT, AnlFld58 TEXT, AnlFld59 TEXT, AnlFld60 TEXT,
+  MesswFld01 TEXT, MesswFld02 TEXT, MesswFld03 TEXT, MesswFld04 TEXT, MesswFld05 TEXT, MesswFld06 TEXT, MesswFld07 TEXT, MesswFld08 TEXT, MesswFld09 TEXT, MesswFld10 TEXT,
+  MesswFld11 TEXT, MesswFld12 TEXT, MesswFld13 TEXT, MesswFld14 TEXT, MesswFld15 TEXT, MesswFld16 TEXT, MesswFld17 TEXT, MesswFld18 TEXT, MesswFld19 TEXT, MesswFld20 TEXT,
+  MesswFld21 TEXT, MesswFld22 TEXT, MesswFld23 TEXT, MesswFld24 TEXT, MesswFld25 TEXT, MesswFld26 TEXT, MesswFld27 TEXT, MesswFld28 TEXT, MesswFld29 TEXT, MesswFld30 TEXT,
+  MesswFld31 TEXT, MesswFld32 TEXT, MesswFld33 TEXT, MesswFld34 TEXT, MesswFld35 TEXT, MesswFld36 TEXT, MesswFld37 TEXT, MesswFld38 TEXT, MesswFld39 TEXT, MesswFld40 TEXT,
+  MesswFld41 TEXT, MesswFld42 TEXT, MesswFld43 TEXT, MesswFld44 TEXT, MesswFld45 TEXT, MesswFld46 TEXT, MesswFld47 TEXT, MesswFld48 TEXT, MesswFld49 TEXT, MesswFld50 TEXT,
+  MesswFld51 TEXT, MesswFld52 TEXT, MesswFld53 TEXT, MesswFld54 TEXT, MesswFld55 TEXT, MesswFld56 TEXT, MesswFld57 TEXT, MesswFld58 TEXT, MesswFld59 TEXT, MesswFld60 TEXT
+);
+CREATE TABLE IF NOT EXISTS Artikel (
+  IdentNr VARCHAR(20) NOT NULL PRIMARY KEY, LfKennz VARCHAR(4), ArtikelNr VARCHAR(18), Matchcode VARCHAR(20),
+  PosArt VARCHAR(10), Kurztext1 VARCHAR(40), Kurztext2 VARCHAR(40), Langtext TEXT, VPE DOUBLE, ME VARCHAR(4),
+  EAN VARCHAR(13), EK DOUBLE, Aufschlag DOUBLE, VK2 DOUBLE, FormelID INT, KzKasse BOOL, BildID INT
+);
+CREATE TABLE IF NOT EXISTS ArtikelTree (
+  ID INT AUTO_INCREMENT PRIMARY KEY, ParentID INT, Text VARCHAR(50)
+);
+CREATE TABLE IF NOT EXISTS ArtikelTreeArtikel (
+  NodeID INT NOT NULL, IdentNr VARCHAR(20) NOT NULL, Sort INT, PRIMARY KEY (NodeID, IdentNr)
+);
+CREATE TABLE IF NOT EXISTS Bilder (
+  ID INT AUTO_INCREMENT PRIMARY KEY, BildGrp VARCHAR(40), BildName VARCHAR(40), BildNameUser VARCHAR(50),
+  BildPfad VARCHAR(250), BildType VARCHAR(10), KzExtern BOOL, Beschreibung TEXT, Size DOUBLE, KzSync BOOL
+);
+CREATE TABLE IF NOT EXISTS mobAndroidEinstArtikelTreeID (
+  ID INT AUTO_INCREMENT PRIMARY KEY, ArtikelTreeID INT
+);
+CREATE TABLE IF NOT EXISTS Stdrdwerte (
+  feld VARCHAR(50) NOT NULL PRIMARY KEY, typ VARCHAR(50), Wert VARCHAR(250)
+);

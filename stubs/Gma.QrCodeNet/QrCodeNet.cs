@@ -1,5 +1,4 @@
-// Stand-in for Gma.QrCodeNet (QrCode.Net), which no registry serves.
-// Holds only the members Cmd11_QR calls; the encoding is handed on to QRCoder.
+// Stand-in for Gma.QrCodeNet (QrCode.Net): the members Cmd11_QR calls, the encoding handed on to QRCoder.
 using System.Drawing;
 using QRCoder;
 

@@ -183,6 +183,7 @@ namespace IxneLia
 
                 if (ok)
                 {
+                    modDB.DB_Check_Init("SET");
                     // Optionen
                     Read_All_3_Optionen();
 

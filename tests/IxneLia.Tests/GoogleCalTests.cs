@@ -58,14 +58,21 @@ namespace IxneLia.Tests
             Assert.Equal("", Wert("SELECT GoogleCalToken FROM Mitarb WHERE Nr = 7"));
         }
 
-        [Fact]
-        public void Sync_bringtTermineUndEreignisseZusammen_undLoeschungenHinueber()
+        /// <summary> Mitarbeiter 7 mit Token und leerem Kalender </summary>
+        static string Anmelden()
         {
             Mitarbeiter("buero@ixnelia.test");
             Assert.Equal("OK", Start("GoogleCal_GetToken", "8763")[0]);
             string token = Wert("SELECT GoogleCalToken FROM Mitarb WHERE Nr = 7");
             foreach (var ev in JObject.Parse(Google("GET", Kalender, token))["items"])
                 Google("DELETE", Kalender + "/" + ev["id"], token);
+            return token;
+        }
+
+        [Fact]
+        public void Sync_bringtTermineUndEreignisseZusammen_undLoeschungenHinueber()
+        {
+            string token = Anmelden();
             Google("POST", Kalender, token, Ereignis("Kundendienst Huber", "2030-05-06T09:00:00+02:00", "2030-05-06T10:00:00+02:00"));
             Google("POST", Kalender, token, Ereignis("Urlaub", "2030-05-08T00:00:00+02:00", "2030-05-09T00:00:00+02:00"));
             Programm.Sql("INSERT INTO KalenderTermine (MitarbeiterNr, VonDatum, VonZeit, BisDatum, BisZeit, Suchbegriff, LastUpdated) VALUES " +
@@ -82,6 +89,23 @@ namespace IxneLia.Tests
             Assert.Equal("OK", Start("GoogleCal_Sync", "0", "False")[0]);
             Assert.Equal(new[] { "Heizung Meier", "Urlaub" }, Ereignisse(token));
             Assert.Equal("Heizung Meier|Urlaub", Wert("SELECT GROUP_CONCAT(Suchbegriff ORDER BY Suchbegriff SEPARATOR '|') FROM KalenderTermine WHERE VonDatum > '1950-01-01'"));
+        }
+
+        [Fact]
+        public void Sync_imKalenderGeloeschteSerie_loeschtSerieUndAusnahmen()
+        {
+            string token = Anmelden();
+            Programm.Sql("DELETE FROM KalenderTermineSerie; DELETE FROM KalenderTermineSerieExceptions; " +
+                         "INSERT INTO KalenderTermine (GUID, MitarbeiterNr, VonDatum, VonZeit, BisDatum, BisZeit, Suchbegriff, IsRecurring, LastUpdated) VALUES " +
+                         "('6f1c2a4e-0b7d-4c1e-9a55-3e2d8f7b1c90', 7, '2030-06-03', '1899-12-30 07:00', '2030-06-03', '1899-12-30 08:00', 'Wartung wöchentlich', 1, NOW()); " +
+                         "INSERT INTO KalenderTermineSerie (KalID, RecurrenceType, `Interval`) SELECT ID, 1, 1 FROM KalenderTermine WHERE Suchbegriff = 'Wartung wöchentlich'; " +
+                         "INSERT INTO KalenderTermineSerieExceptions (KalGUID, StartDate, Deleted) VALUES ('6f1c2a4e-0b7d-4c1e-9a55-3e2d8f7b1c90', '2030-06-10', 1)");
+            Assert.Equal("OK", Start("GoogleCal_Sync", "0", "False")[0]);
+            Google("DELETE", Kalender + "/" + Wert("SELECT GoogleUID FROM KalenderTermine WHERE Suchbegriff = 'Wartung wöchentlich'"), token);
+
+            Assert.Equal("OK", Start("GoogleCal_Sync", "0", "False")[0]);
+            Assert.Equal("1|0", Wert("SELECT CONCAT(COUNT(*), '|', SUM(IsRecurring)) FROM KalenderTermine WHERE Suchbegriff = 'Wartung wöchentlich' AND VonDatum < '1950-01-01'"));
+            Assert.Equal("0|0", Wert("SELECT CONCAT((SELECT COUNT(*) FROM KalenderTermineSerie), '|', (SELECT COUNT(*) FROM KalenderTermineSerieExceptions))"));
         }
     }
 }

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Xml.Linq;
 using PdfSharp.Drawing;
 using PdfSharp.Fonts;
 using PdfSharp.Pdf;
@@ -32,6 +33,10 @@ namespace IxneLia.Tests
         public static string Pdf(string datei, params string[] seiten)
         {
             using var doc = new PdfDocument();
+            doc.Info.Title = "Rechnung 4711 – Müller & Söhne";
+            doc.Info.Author = "Büro <Meier>";
+            doc.Info.Subject = "Wartung Heizung";
+            doc.Info.Keywords = "Rechnung; Wartung";
             foreach (string text in seiten)
                 using (var gfx = XGraphics.FromPdfPage(doc.AddPage()))
                     gfx.DrawString(text, new XFont("DejaVu Sans", 20), XBrushes.Black, 72, 300);
@@ -51,6 +56,32 @@ namespace IxneLia.Tests
         private static string Metadaten(PdfDocument doc)
             => Encoding.UTF8.GetString(doc.Internals.Catalog.Elements.GetDictionary("/Metadata").Stream.UnfilteredValue);
 
+        /// <summary> PDF/A: jeder Eintrag des Info-Dictionary steht gleich in den XMP-Metadaten, keiner zusätzlich </summary>
+        private static void XmpWieInfo(PdfDocument doc)
+        {
+            XNamespace dc = "http://purl.org/dc/elements/1.1/", xmp = "http://ns.adobe.com/xap/1.0/", pdf = "http://ns.adobe.com/pdf/1.3/";
+            XDocument x = XDocument.Parse(Metadaten(doc));
+            var paare = new[] { ("/Title", dc + "title"), ("/Author", dc + "creator"), ("/Subject", dc + "description"), ("/Keywords", pdf + "Keywords"),
+                                ("/Creator", xmp + "CreatorTool"), ("/Producer", pdf + "Producer"), ("/CreationDate", xmp + "CreateDate"), ("/ModDate", xmp + "ModifyDate") };
+            foreach (var (key, name) in paare)
+            {
+                XElement e = x.Descendants(name).SingleOrDefault();
+                Assert.True(doc.Info.Elements.ContainsKey(key) == (e != null), key);
+                if (e == null)
+                    continue;
+                if (key.EndsWith("Date"))
+                    Assert.Equal(doc.Info.Elements.GetDateTime(key, DateTime.MinValue).ToUniversalTime(), DateTimeOffset.Parse(e.Value).UtcDateTime);
+                else
+                    Assert.Equal(doc.Info.Elements.GetString(key), e.Value);
+            }
+        }
+
+        private static PdfArray Namen(PdfDocument doc)
+            => doc.Internals.Catalog.Elements.GetDictionary("/Names").Elements.GetDictionary("/EmbeddedFiles").Elements.GetArray("/Names");
+
+        private static string MimeTyp(PdfArray namen, int i)
+            => namen.Elements.GetDictionary(i).Elements.GetDictionary("/EF").Elements.GetDictionary("/F").Elements.GetName("/Subtype");
+
         [Fact]
         public void AddAttach_bettetRechnungEin_mitFacturXMetadaten()
         {
@@ -61,12 +92,20 @@ namespace IxneLia.Tests
             using var doc = Lesen(o + "z.pdf");
             Assert.Equal(2, doc.PageCount);
             Assert.Equal("de-DE", doc.Internals.Catalog.Elements.GetString("/Lang"));
-            var names = doc.Internals.Catalog.Elements.GetDictionary("/Names").Elements.GetDictionary("/EmbeddedFiles").Elements.GetArray("/Names");
+            var names = Namen(doc);
             Assert.Equal("factur-x.xml", names.Elements.GetString(0));
             Assert.Equal("/Alternative", names.Elements.GetDictionary(1).Elements.GetName("/AFRelationship"));
             string xmp = Metadaten(doc);
             Assert.Contains("<pdfaid:part>3</pdfaid:part>", xmp);
             Assert.Contains("<fx:ConformanceLevel>EN 16931</fx:ConformanceLevel>", xmp);
+            XmpWieInfo(doc);
+            Assert.Equal("/text/xml", MimeTyp(names, 1));
+
+            File.WriteAllText(o + "pos.csv", "Nr;Betrag\n1;100,00\n");
+            Assert.Equal("OK", Programm.Start(o, "PDF", "PDF_AddAttach", o + "z.pdf", o + "pos.csv", o + "z3.pdf", "3", "")[0]);
+            using var doc3 = Lesen(o + "z3.pdf");
+            XmpWieInfo(doc3);
+            Assert.Equal("/text/csv", MimeTyp(Namen(doc3), 3));
         }
 
         [Fact]
@@ -125,25 +164,32 @@ namespace IxneLia.Tests
                         bmp.SetPixel(x, y, Color.FromArgb(rnd.Next(256), rnd.Next(256), rnd.Next(256)));
                 bmp.Save(o + "bild.jpg", ImageFormat.Jpeg);
             }
-            using (var doc = new PdfDocument())
-            using (var img = XImage.FromFile(o + "bild.jpg"))
+            foreach (string datei in new[] { "s.pdf", "brief.pdf" })
             {
-                for (int i = 0; i < 2; i++)
+                using var doc = new PdfDocument();
+                using var img = XImage.FromFile(o + "bild.jpg");
+                for (int i = 0; i < (datei == "s.pdf" ? 2 : 1); i++)
                     using (var gfx = XGraphics.FromPdfPage(doc.AddPage()))
                         gfx.DrawImage(img, 0, 0, 595, 446);
-                doc.Save(o + "s.pdf");
+                doc.Save(o + datei);
             }
-            string[] res = Programm.Start(o, "PDF", "PDF_Optimize", o + "s.pdf", o + "z.pdf", "72", "50", "512");
+            Assert.Equal("OK", Programm.Start(o, "PDF", "PDF_AddHintergrundPDF", o + "s.pdf", o + "brief.pdf", "", o + "m.pdf", "False")[0]);
+            string[] res = Programm.Start(o, "PDF", "PDF_Optimize", o + "m.pdf", o + "z.pdf", "72", "50", "512");
             Assert.Equal("OK", res[0]);
-            Assert.True(new FileInfo(o + "z.pdf").Length < new FileInfo(o + "s.pdf").Length / 2);
+            Assert.True(new FileInfo(o + "z.pdf").Length < new FileInfo(o + "m.pdf").Length / 2);
             using var z = Lesen(o + "z.pdf");
             Assert.Equal(2, z.PageCount);
-            var bild = z.Pages[0].Resources.Elements.GetDictionary("/XObject").Elements.Values.Select(v => ((PdfSharp.Pdf.Advanced.PdfReference)v).Value).OfType<PdfDictionary>().Single();
-            Assert.Equal(595, bild.Elements.GetInteger("/Width"));
+            var xObjekte = XObjekte(z.Pages[0].Resources);
+            Assert.Equal(595, xObjekte.Single(x => x.Elements.GetName("/Subtype") == "/Image").Elements.GetInteger("/Width"));
+            var briefbogen = XObjekte(xObjekte.Single(x => x.Elements.GetName("/Subtype") == "/Form").Elements.GetDictionary("/Resources")).Single();
+            Assert.Equal(595, briefbogen.Elements.GetInteger("/Width"));
         }
 
+        private static PdfDictionary[] XObjekte(PdfDictionary resources)
+            => resources.Elements.GetDictionary("/XObject").Elements.Values.Select(v => ((PdfSharp.Pdf.Advanced.PdfReference)v).Value).OfType<PdfDictionary>().ToArray();
+
         [Fact]
-        public void Convert2PDFA_schreibtPdfA2bKennung()
+        public void Convert2PDFA_schreibtPdfAKennung_undMetadatenWieInfo()
         {
             string o = Programm.NeuerOrdner();
             string[] res = Programm.Start(o, "PDF", "PDF_Convert2PDFA", Pdf(o + "s.pdf", "S1", "S2"), o + "a.pdf", "2");
@@ -154,6 +200,20 @@ namespace IxneLia.Tests
             Assert.Contains("<pdfaid:part>2</pdfaid:part>", xmp);
             Assert.Contains("<pdfaid:conformance>B</pdfaid:conformance>", xmp);
             Assert.NotNull(doc.Internals.Catalog.Elements.GetArray("/OutputIntents"));
+            XmpWieInfo(doc);
+
+            using (var ohneDatum = PdfReader.Open(o + "s.pdf", PdfDocumentOpenMode.Modify))
+            {
+                ohneDatum.Info.Elements.Remove("/CreationDate");
+                ohneDatum.Save(o + "s0.pdf");
+            }
+            Assert.Equal("OK", Programm.Start(o, "PDF", "PDF_Convert2PDFA", o + "s0.pdf", o + "a1.pdf", "0")[0]);
+            using var doc1 = Lesen(o + "a1.pdf");
+            Assert.Equal(14, doc1.Version);
+            Assert.Contains("<pdfaid:part>1</pdfaid:part>", Metadaten(doc1));
+            XmpWieInfo(doc1);
+            Assert.DoesNotContain("CreateDate", Metadaten(doc1));
+            Assert.All(doc1.Pages.Cast<PdfPage>(), seite => Assert.False(seite.Elements.ContainsKey("/Group")));
         }
 
         [Fact]

@@ -187,15 +187,7 @@ namespace IxneLia
                         if ((flags & TOptimizeFlags.ofDeletePrivateData) != 0)
                             page.Elements.Remove("/PieceInfo");
 
-                        PdfDictionary xObjects = page.Resources.Elements.GetDictionary("/XObject");
-                        if (xObjects == null)
-                            continue;
-                        foreach (string sKey in xObjects.Elements.Keys.ToList())
-                        {
-                            PdfDictionary image = xObjects.Elements.GetDictionary(sKey);
-                            if (image != null && image.Elements.GetName("/Subtype") == "/Image" && aBearbeitet.Add(image))
-                                BildVerkleinern(image, pResolution * page.Width.Inch, pJpegQuality);
-                        }
+                        BilderVerkleinern(page.Resources, aBearbeitet, pResolution * page.Width.Inch, pJpegQuality);
                     }
                     if ((flags & TOptimizeFlags.ofDeletePrivateData) != 0)
                         document.Internals.Catalog.Elements.Remove("/PieceInfo");
@@ -443,8 +435,14 @@ namespace IxneLia
         {
             PdfDictionary embeddedFile = NeuesObjekt(document);
             embeddedFile.Elements.SetName("/Type", "/EmbeddedFile");
-            if (sName.EndsWith(".xml", StringComparison.OrdinalIgnoreCase))
-                embeddedFile.Elements.SetName("/Subtype", "/text/xml");
+            string sMime = "application/octet-stream";
+            switch (Path.GetExtension(sName).ToLowerInvariant())
+            {
+                case ".xml": sMime = "text/xml"; break;
+                case ".csv": sMime = "text/csv"; break;
+                case ".pdf": sMime = "application/pdf"; break;
+            }
+            embeddedFile.Elements.SetName("/Subtype", "/" + sMime);
             var param = new PdfDictionary();
             param.Elements.SetInteger("/Size", aInhalt.Length);
             param.Elements.SetDateTime("/ModDate", DateTime.Now);
@@ -521,6 +519,15 @@ namespace IxneLia
             document.Internals.Catalog.Elements["/OutputIntents"] = new PdfArray(document, intent);
 
             document.Info.Creator = "IxneLia";
+            if (iTeil == 1)
+            {
+                document.Options.ColorMode = PdfColorMode.Undefined;
+                foreach (PdfPage page in document.Pages)
+                {
+                    if (page.Elements.GetDictionary("/Group")?.Elements.GetName("/S") == "/Transparency")
+                        page.Elements.Remove("/Group");
+                }
+            }
             byte[] aPdf;
             using (var ms = new MemoryStream())
             {
@@ -535,11 +542,29 @@ namespace IxneLia
             if (sStufe.Length != 0)
                 sb.Append("<pdfaid:conformance>" + sStufe + "</pdfaid:conformance>");
             sb.Append("</rdf:Description>\n");
-            sb.Append("<rdf:Description rdf:about=\"\" xmlns:xmp=\"http://ns.adobe.com/xap/1.0/\"><xmp:CreatorTool>IxneLia</xmp:CreatorTool><xmp:CreateDate>" + XmpDatum(document.Info.CreationDate) + "</xmp:CreateDate>");
-            if (document.Info.ModificationDate != DateTime.MinValue)
-                sb.Append("<xmp:ModifyDate>" + XmpDatum(document.Info.ModificationDate) + "</xmp:ModifyDate>");
+            PdfDocumentInformation info = document.Info;
+            sb.Append("<rdf:Description rdf:about=\"\" xmlns:dc=\"http://purl.org/dc/elements/1.1/\">");
+            if (info.Elements.ContainsKey("/Title"))
+                sb.Append("<dc:title><rdf:Alt><rdf:li xml:lang=\"x-default\">" + System.Security.SecurityElement.Escape(info.Title) + "</rdf:li></rdf:Alt></dc:title>");
+            if (info.Elements.ContainsKey("/Author"))
+                sb.Append("<dc:creator><rdf:Seq><rdf:li>" + System.Security.SecurityElement.Escape(info.Author) + "</rdf:li></rdf:Seq></dc:creator>");
+            if (info.Elements.ContainsKey("/Subject"))
+                sb.Append("<dc:description><rdf:Alt><rdf:li xml:lang=\"x-default\">" + System.Security.SecurityElement.Escape(info.Subject) + "</rdf:li></rdf:Alt></dc:description>");
             sb.Append("</rdf:Description>\n");
-            sb.Append("<rdf:Description rdf:about=\"\" xmlns:pdf=\"http://ns.adobe.com/pdf/1.3/\"><pdf:Producer>" + System.Security.SecurityElement.Escape(document.Info.Producer) + "</pdf:Producer></rdf:Description>\n");
+            sb.Append("<rdf:Description rdf:about=\"\" xmlns:xmp=\"http://ns.adobe.com/xap/1.0/\">");
+            if (info.Elements.ContainsKey("/Creator"))
+                sb.Append("<xmp:CreatorTool>" + System.Security.SecurityElement.Escape(info.Creator) + "</xmp:CreatorTool>");
+            if (info.Elements.ContainsKey("/CreationDate"))
+                sb.Append("<xmp:CreateDate>" + XmpDatum(info.CreationDate) + "</xmp:CreateDate>");
+            if (info.Elements.ContainsKey("/ModDate"))
+                sb.Append("<xmp:ModifyDate>" + XmpDatum(info.ModificationDate) + "</xmp:ModifyDate>");
+            sb.Append("</rdf:Description>\n");
+            sb.Append("<rdf:Description rdf:about=\"\" xmlns:pdf=\"http://ns.adobe.com/pdf/1.3/\">");
+            if (info.Elements.ContainsKey("/Producer"))
+                sb.Append("<pdf:Producer>" + System.Security.SecurityElement.Escape(info.Producer) + "</pdf:Producer>");
+            if (info.Elements.ContainsKey("/Keywords"))
+                sb.Append("<pdf:Keywords>" + System.Security.SecurityElement.Escape(info.Keywords) + "</pdf:Keywords>");
+            sb.Append("</rdf:Description>\n");
             if (modAf.c_len(sRechnungsDatei) != 0)
                 sb.Append(RechnungsMetadaten(pConformance, sRechnungsDatei));
             sb.Append("</rdf:RDF>\n</x:xmpmeta>\n<?xpacket end=\"w\"?>");
@@ -582,6 +607,23 @@ namespace IxneLia
             sb.Append("<rdf:Description rdf:about=\"\" xmlns:" + sPrefix + "=\"" + sNamespace + "\"><" + sPrefix + ":DocumentType>INVOICE</" + sPrefix + ":DocumentType><" + sPrefix + ":DocumentFileName>" + System.Security.SecurityElement.Escape(sRechnungsDatei) + "</" + sPrefix + ":DocumentFileName>");
             sb.Append("<" + sPrefix + ":Version>1.0</" + sPrefix + ":Version><" + sPrefix + ":ConformanceLevel>" + aStufen[(int)pConformance - (int)TConformanceType.ctZUGFeRD_Basic] + "</" + sPrefix + ":ConformanceLevel></rdf:Description>\n");
             return sb.ToString();
+        }
+
+        private static void BilderVerkleinern(PdfDictionary resources, HashSet<PdfDictionary> aBearbeitet, double dMaxBreite, int pJpegQuality)
+        {
+            PdfDictionary xObjects = resources?.Elements.GetDictionary("/XObject");
+            if (xObjects == null)
+                return;
+            foreach (string sKey in xObjects.Elements.Keys.ToList())
+            {
+                PdfDictionary xObject = xObjects.Elements.GetDictionary(sKey);
+                if (xObject == null || !aBearbeitet.Add(xObject))
+                    continue;
+                if (xObject.Elements.GetName("/Subtype") == "/Image")
+                    BildVerkleinern(xObject, dMaxBreite, pJpegQuality);
+                else if (xObject.Elements.GetName("/Subtype") == "/Form")
+                    BilderVerkleinern(xObject.Elements.GetDictionary("/Resources"), aBearbeitet, dMaxBreite, pJpegQuality);
+            }
         }
 
         private static void BildVerkleinern(PdfDictionary image, double dMaxBreite, int pJpegQuality)
